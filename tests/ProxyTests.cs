@@ -1,3 +1,5 @@
+using System.Runtime.InteropServices;
+
 /// <summary>
 /// One test a proxy, used as a caller uses it: made with its constructor, every property set and
 /// read back, base_ taken from another object of its kind, and a request converted to its header.
@@ -144,5 +146,20 @@ public class ProxyTests
 		evt.base_ = source.base_;
 		Assert.Equal(("group-20", "sess-21", "msg-22", "sip:ivy@chat", 0L), (evt.sessiongroup_handle, evt.session_handle, evt.message_id, evt.from_uri, evt.delete_time));
 		Assert.Equal(33, HostMemory.MarkOf(evt.base_));
+	}
+
+	[Fact]
+	public void AccountEditEventOverTheNativeLibrary()
+	{
+		var evt = new vx_evt_account_edit_message_t { account_handle = "acct-23", message_id = "msg-24", new_message = "now right", edit_time = 1_700_000_000_042, from_user = "sip:jo@chat", language = "es" };
+		var source = new vx_evt_account_edit_message_t();
+		Marshal.WriteInt64(vx_evt_base_t.getCPtr(source.base_).Handle, 34);
+		evt.base_ = source.base_;
+		Assert.Equal(("acct-23", "msg-24", "now right", 1_700_000_000_042, "sip:jo@chat", "es"), (evt.account_handle, evt.message_id, evt.new_message, evt.edit_time, evt.from_user, evt.language));
+		Assert.Equal(34, Marshal.ReadInt64(vx_evt_base_t.getCPtr(evt.base_).Handle));
+		evt.Dispose();
+		evt.Dispose();
+		Assert.Null(evt.base_);
+		source.Dispose();
 	}
 }
