@@ -41,7 +41,7 @@ namespace Il2CppInterop.Runtime
 
         private static Il2CppClass SwigClass(string name)
         {
-            var klass = Il2CppDomain.Define("", name, false);
+            var klass = Il2CppDomain.Define("", name);
             klass.AddField("swigCPtr", Il2CppDomain.HandleRefClass.ValueSize);
             klass.AddField("swigCMemOwn", sizeof(bool));
             return klass;

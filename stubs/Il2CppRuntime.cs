@@ -16,13 +16,11 @@ namespace Il2CppInterop.Runtime
 
     internal sealed class Il2CppField
     {
-        internal readonly string Name;
         internal readonly uint Offset;
         internal readonly IntPtr Pointer;
 
-        internal Il2CppField(string name, uint offset)
+        internal Il2CppField(uint offset)
         {
-            Name = name;
             Offset = offset;
             Pointer = GCHandle.ToIntPtr(GCHandle.Alloc(this));
         }
@@ -53,9 +51,7 @@ namespace Il2CppInterop.Runtime
         /// <summary>Every object starts with its class pointer and a monitor word.</summary>
         internal const int HeaderSize = 16;
 
-        internal readonly string Namespace;
         internal readonly string Name;
-        internal readonly bool IsValueType;
         internal readonly IntPtr Pointer;
         internal readonly Dictionary<string, Il2CppField> Fields = new();
         internal readonly Dictionary<uint, Il2CppMethod> Methods = new();
@@ -63,24 +59,20 @@ namespace Il2CppInterop.Runtime
         /// <summary>The object's size; a value type's value is what follows the header.</summary>
         internal int Size = HeaderSize;
 
-        internal Il2CppClass(string namespaze, string name, bool isValueType)
+        internal Il2CppClass(string name)
         {
-            Namespace = namespaze;
             Name = name;
-            IsValueType = isValueType;
             Pointer = GCHandle.ToIntPtr(GCHandle.Alloc(this));
         }
 
         internal int ValueSize => Size - HeaderSize;
 
-        internal Il2CppField AddField(string name, int size)
+        internal void AddField(string name, int size)
         {
             int alignment = Math.Min(size, IntPtr.Size);
             Size = (Size + alignment - 1) / alignment * alignment;
-            var field = new Il2CppField(name, (uint)Size);
+            Fields.Add(name, new Il2CppField((uint)Size));
             Size += size;
-            Fields.Add(name, field);
-            return field;
         }
 
         internal void AddMethod(uint token, string name, int parameterCount, Il2CppMethodBody body)
@@ -96,10 +88,10 @@ namespace Il2CppInterop.Runtime
     {
         private static readonly Dictionary<(string, string), Il2CppClass> Classes = new();
 
-        internal static readonly Il2CppClass StringClass = Define("System", "String", false);
-        internal static readonly Il2CppClass Int64Class = Define("System", "Int64", true);
-        internal static readonly Il2CppClass HandleRefClass = Define("System.Runtime.InteropServices", "HandleRef", true);
-        internal static readonly Il2CppClass ExceptionClass = Define("System", "Exception", false);
+        internal static readonly Il2CppClass StringClass = Define("System", "String");
+        internal static readonly Il2CppClass Int64Class = Define("System", "Int64");
+        internal static readonly Il2CppClass HandleRefClass = Define("System.Runtime.InteropServices", "HandleRef");
+        internal static readonly Il2CppClass ExceptionClass = Define("System", "Exception");
 
         static Il2CppDomain()
         {
@@ -110,9 +102,9 @@ namespace Il2CppInterop.Runtime
             BelleliaUnityHost.Load();
         }
 
-        internal static Il2CppClass Define(string namespaze, string name, bool isValueType)
+        internal static Il2CppClass Define(string namespaze, string name)
         {
-            var klass = new Il2CppClass(namespaze, name, isValueType);
+            var klass = new Il2CppClass(name);
             Classes.Add((namespaze, name), klass);
             return klass;
         }
