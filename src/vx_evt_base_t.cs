@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime;
 /// </summary>
 public class vx_evt_base_t : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_swigCPtr;
 	private HandleRef swigCPtr;
 	protected bool swigCMemOwn;
 
@@ -16,14 +17,17 @@ public class vx_evt_base_t : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<vx_evt_base_t>.NativeClassPtr = IL2CPP.GetIl2CppClass("BelleliaUnity.dll", "", "vx_evt_base_t");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<vx_evt_base_t>.NativeClassPtr);
+		NativeFieldInfoPtr_swigCPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vx_evt_base_t>.NativeClassPtr, "swigCPtr");
 	}
 
 	/// <summary>
-	/// Wraps a runtime object that already exists; the object pool builds wrappers this way.
+	/// Wraps a runtime object that already exists; the object pool builds wrappers this way. The
+	/// native address comes from the object's swigCPtr, so getCPtr hands native code that struct.
 	/// </summary>
-	public vx_evt_base_t(IntPtr pointer)
+	public unsafe vx_evt_base_t(IntPtr pointer)
 		: base(pointer)
 	{
+		swigCPtr = new HandleRef(this, new Il2CppSystem.Runtime.InteropServices.HandleRef(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.InteropServices.HandleRef>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCPtr)))).Handle);
 	}
 
 	/// <summary>

@@ -2,7 +2,8 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// One test a proxy, used as a caller uses it: made with its constructor, every property set and
-/// read back, base_ taken from another object of its kind, and a request converted to its header.
+/// read back, base_ taken from another object of its kind (the native event's also from a runtime
+/// event), and a request converted to its header.
 /// </summary>
 public class ProxyTests
 {
@@ -157,6 +158,10 @@ public class ProxyTests
 		evt.base_ = source.base_;
 		Assert.Equal(("acct-23", "msg-24", "now right", 1_700_000_000_042, "sip:jo@chat", "es"), (evt.account_handle, evt.message_id, evt.new_message, evt.edit_time, evt.from_user, evt.language));
 		Assert.Equal(34, Marshal.ReadInt64(vx_evt_base_t.getCPtr(evt.base_).Handle));
+		var runtimeEvent = new vx_evt_session_edit_message_t();
+		HostMemory.Mark(runtimeEvent.base_, 35);
+		evt.base_ = runtimeEvent.base_;
+		Assert.Equal(35, Marshal.ReadInt64(vx_evt_base_t.getCPtr(evt.base_).Handle));
 		evt.Dispose();
 		evt.Dispose();
 		Assert.Null(evt.base_);
