@@ -50,21 +50,18 @@ public unsafe class vx_evt_session_delete_message_t : Il2CppSystem.Object {
 
   [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
   public static Il2CppSystem.Runtime.InteropServices.HandleRef getCPtr(vx_evt_session_delete_message_t obj) { 
-    IntPtr intPtr;
-    var 
-    ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_evt_session_delete_message_t_0;
+    IntPtr exc;
     // Argument block for il2cpp_runtime_invoke, with one slot per parameter. A reference-type
     // argument goes in as its object pointer.
-    IntPtr* intPtr1 = stackalloc IntPtr[1];
+    IntPtr* args = stackalloc IntPtr[1];
     // The non-NotNull conversion lets a null obj go through as a zero pointer instead of throwing
     // on the managed side.
-    IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) obj);
-    *(IntPtr*) intPtr1 = intPtr2;
+    *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
     // Static method, so the instance pointer is zero.
-    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ret, new IntPtr(), (void**) intPtr1, out intPtr);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_evt_session_delete_message_t_0, IntPtr.Zero, (void**) args, out exc);
     // A native exception is surfaced as a managed one here, before the returned pointer is used.
-    Il2CppException.RaiseExceptionIfNecessary(intPtr);
-    return new Il2CppSystem.Runtime.InteropServices.HandleRef(intPtr3);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+    return new Il2CppSystem.Runtime.InteropServices.HandleRef(result);
   }
 
   /// <summary>
@@ -74,15 +71,13 @@ public unsafe class vx_evt_session_delete_message_t : Il2CppSystem.Object {
   [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
   public void Finalize() { 
-    IntPtr intPtr;
-    IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IntPtr exc;
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // The virtual slot is resolved on the object's actual il2cpp class, so an override in a
     // derived native class runs. Dispose() below instead invokes its fixed method pointer, since
     // that method is final.
-    var 
-    ret = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), vx_evt_session_delete_message_t.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0);
-    IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), vx_evt_session_delete_message_t.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -92,117 +87,95 @@ public unsafe class vx_evt_session_delete_message_t : Il2CppSystem.Object {
   [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599020, XrefRangeEnd = 1599024, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
   public virtual void Dispose() { 
-    IntPtr intPtr;
-    var 
-    ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-    IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-    IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    IntPtr exc;
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public vx_evt_base_t base_ { [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599039, XrefRangeEnd = 1599045, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     get { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_base__Public_get_vx_evt_base_t_0;
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr exc;
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_base__Public_get_vx_evt_base_t_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer maps to null. Otherwise the pool supplies the wrapper for that native
       // object.
-      return intPtr1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<vx_evt_base_t>(intPtr1);
+      return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<vx_evt_base_t>(result);
     }
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599033, XrefRangeEnd = 1599039, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     set { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_base__Public_set_Void_vx_evt_base_t_0;
-      IntPtr* intPtr1 = stackalloc IntPtr[1];
+      IntPtr exc;
+      IntPtr* args = stackalloc IntPtr[1];
       // A null value is passed as a zero pointer rather than rejected here.
-      IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
-      *(IntPtr*) intPtr1 = intPtr2;
-      IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+      IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_base__Public_set_Void_vx_evt_base_t_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
 
   public unsafe string sessiongroup_handle { [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599050, XrefRangeEnd = 1599055, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     get { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_sessiongroup_handle_Public_get_String_0;
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr exc;
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_sessiongroup_handle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
       // Copies the native string into a new managed string on every read, so repeated reads
       // allocate. A zero pointer yields null.
-      return IL2CPP.Il2CppStringToManaged(intPtr1);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599045, XrefRangeEnd = 1599050, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     set { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_sessiongroup_handle_Public_set_Void_String_0;
-      IntPtr* intPtr1 = stackalloc IntPtr[1];
+      IntPtr exc;
+      IntPtr* args = stackalloc IntPtr[1];
       // Allocates a new il2cpp string for the call. A null value becomes a zero pointer.
-      IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-      *(IntPtr*) intPtr1 = intPtr2;
-      IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      *args = IL2CPP.ManagedStringToIl2Cpp(value);
+      IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_sessiongroup_handle_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
 
   public unsafe string session_handle { [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599060, XrefRangeEnd = 1599065, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     get { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_session_handle_Public_get_String_0;
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
-      return IL2CPP.Il2CppStringToManaged(intPtr1);
+      IntPtr exc;
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_session_handle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599055, XrefRangeEnd = 1599060, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     set { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_session_handle_Public_set_Void_String_0;
-      IntPtr* intPtr1 = stackalloc IntPtr[1];
-      IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-      *(IntPtr*) intPtr1 = intPtr2;
-      IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr exc;
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.ManagedStringToIl2Cpp(value);
+      IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_session_handle_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
 
   public unsafe string message_id { [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599070, XrefRangeEnd = 1599075, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     get { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_message_id_Public_get_String_0;
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
-      return IL2CPP.Il2CppStringToManaged(intPtr1);
+      IntPtr exc;
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_message_id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599065, XrefRangeEnd = 1599070, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     set { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_message_id_Public_set_Void_String_0;
-      IntPtr* intPtr1 = stackalloc IntPtr[1];
-      IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-      *(IntPtr*) intPtr1 = intPtr2;
-      IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr exc;
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.ManagedStringToIl2Cpp(value);
+      IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_message_id_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
 
@@ -212,39 +185,32 @@ public unsafe class vx_evt_session_delete_message_t : Il2CppSystem.Object {
   public unsafe long delete_time { [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599080, XrefRangeEnd = 1599085, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     get { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_delete_time_Public_get_Int64_0;
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr exc;
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_delete_time_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
       // An Int64 return comes back boxed, so the eight bytes are read out of the unboxed payload.
-      return *(long*) IL2CPP.il2cpp_object_unbox(intPtr1);
+      return *(long*) IL2CPP.il2cpp_object_unbox(result);
     }
   }
 
   public string from_uri { [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599090, XrefRangeEnd = 1599095, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     get { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_from_uri_Public_get_String_0;
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
-      return IL2CPP.Il2CppStringToManaged(intPtr1);
+      IntPtr exc;
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_get_from_uri_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599085, XrefRangeEnd = 1599090, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     set { 
-      IntPtr intPtr;
-      var 
-      ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_from_uri_Public_set_Void_String_0;
-      IntPtr* intPtr1 = stackalloc IntPtr[1];
-      IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-      *(IntPtr*) intPtr1 = intPtr2;
-      IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr exc;
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.ManagedStringToIl2Cpp(value);
+      IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr_set_from_uri_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
 
@@ -256,12 +222,10 @@ public unsafe class vx_evt_session_delete_message_t : Il2CppSystem.Object {
   [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1599095, XrefRangeEnd = 1599101, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
   public vx_evt_session_delete_message_t() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<vx_evt_session_delete_message_t>.NativeClassPtr)) { 
-    IntPtr intPtr;
-    var 
-    ret = vx_evt_session_delete_message_t.NativeMethodInfoPtr__ctor_Public_Void_0;
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-    IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(ret, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out intPtr);
-    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    IntPtr exc;
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IL2CPP.il2cpp_runtime_invoke(vx_evt_session_delete_message_t.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -312,21 +276,21 @@ public unsafe class vx_evt_session_delete_message_t : Il2CppSystem.Object {
       // The field is read straight from object memory at its runtime offset, and no native getter
       // runs. il2cpp_value_box copies the struct bytes into a new box, so the HandleRef returned
       // is a snapshot: a later change to the field is not seen through it.
-      IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(vx_evt_session_delete_message_t.NativeFieldInfoPtr_swigCPtr));
-      return new Il2CppSystem.Runtime.InteropServices.HandleRef(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.InteropServices.HandleRef>.NativeClassPtr, intPtr));
+      IntPtr address = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(vx_evt_session_delete_message_t.NativeFieldInfoPtr_swigCPtr));
+      return new Il2CppSystem.Runtime.InteropServices.HandleRef(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.InteropServices.HandleRef>.NativeClassPtr, address));
     }
   }
 
   public unsafe bool swigCMemOwn {
     get {
-      IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(vx_evt_session_delete_message_t.NativeFieldInfoPtr_swigCMemOwn));
+      IntPtr address = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(vx_evt_session_delete_message_t.NativeFieldInfoPtr_swigCMemOwn));
       // The bool field occupies one byte, so any nonzero byte reads as true.
-      return *(sbyte*) intPtr != 0;
+      return *(sbyte*) address != 0;
     }
     // Writes 1 or 0 directly into the field. No native setter or validation runs, so the value
     // that decides native-memory ownership changes with no side effects.
     set {
-      *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(vx_evt_session_delete_message_t.NativeFieldInfoPtr_swigCMemOwn)) = (sbyte) (value ? 1 : 0);
+      *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(vx_evt_session_delete_message_t.NativeFieldInfoPtr_swigCMemOwn)) = (sbyte) (value ? 1 : 0);
     }
   }
 }
