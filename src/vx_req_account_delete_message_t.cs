@@ -55,18 +55,17 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe static global::Il2CppSystem.Runtime.InteropServices.HandleRef getCPtr(global::vx_req_account_delete_message_t obj)
     {
-        System.IntPtr exc_3;
-        System.IntPtr* PARAMS_3p = stackalloc System.IntPtr[1];
-        *PARAMS_3p = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
+        System.IntPtr exc;
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
         // Static call: the instance slot is IntPtr.Zero and the wrapped object travels as the
         // single argument.
-        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_req_account_delete_message_t_0, global::System.IntPtr.Zero, (void**)PARAMS_3p, out exc_3);
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_req_account_delete_message_t_0, global::System.IntPtr.Zero, (void**)args, out exc);
         // Any exception thrown on the native side is rethrown here, before the result pointer is
         // used; this check follows every invoke in this class.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_3);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The raw pointer returned by the invoke is wrapped as a HandleRef without further checks.
-        global::Il2CppSystem.Runtime.InteropServices.HandleRef KEEP_ALIVE_0 = new global::Il2CppSystem.Runtime.InteropServices.HandleRef(result);
-        return KEEP_ALIVE_0;
+        return new global::Il2CppSystem.Runtime.InteropServices.HandleRef(result);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -74,12 +73,12 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
     public unsafe void Finalize()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc_8;
-        System.IntPtr* PARAMS_8p = default;
+        System.IntPtr exc;
+        System.IntPtr* args = default;
         // Resolved through the object's virtual table, so an override in a derived runtime class
         // is the one that runs, unlike Dispose below, which calls its method directly.
-        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::vx_req_account_delete_message_t.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_8p, out exc_8);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_8);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::vx_req_account_delete_message_t.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -89,24 +88,24 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         // Checks that the wrapper still refers to a native object before the call is made, so a
         // dead wrapper fails here rather than inside the runtime.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc_9;
-        System.IntPtr* PARAMS_9p = default;
+        System.IntPtr exc;
+        System.IntPtr* args = default;
         // Calls the method info directly with no virtual lookup; the native method is final, so no
         // override can be missed.
-        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_9p, out exc_9);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_9);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602341, XrefRangeEnd = 1602350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static implicit operator global::vx_req_base_t(global::vx_req_account_delete_message_t t)
     {
-        System.IntPtr exc_10;
-        System.IntPtr* PARAMS_10p = stackalloc System.IntPtr[1];
-        *PARAMS_10p = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(t);
+        System.IntPtr exc;
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(t);
         // Conversion runs on the runtime side; the managed operator adds no logic of its own.
-        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_op_Implicit_Public_Static_vx_req_base_t_vx_req_account_delete_message_t_0, global::System.IntPtr.Zero, (void**)PARAMS_10p, out exc_10);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_10);
+        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_op_Implicit_Public_Static_vx_req_base_t_vx_req_account_delete_message_t_0, global::System.IntPtr.Zero, (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null, so converting may yield null. Otherwise the wrapper comes
         // from the object pool instead of being constructed here.
         return (result) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::vx_req_base_t>(result);
@@ -122,10 +121,10 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_15;
-            System.IntPtr* PARAMS_15p = default;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_base__Public_get_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_15p, out exc_15);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_15);
+            System.IntPtr exc;
+            System.IntPtr* args = default;
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_base__Public_get_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // As with the implicit conversion, a zero pointer from the runtime comes back as null.
             return (result) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::vx_req_base_t>(result);
         }
@@ -135,11 +134,11 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_16;
-            System.IntPtr* PARAMS_16p = stackalloc System.IntPtr[1];
-            *PARAMS_16p = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_base__Public_set_Void_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_16p, out exc_16);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_16);
+            System.IntPtr exc;
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_base__Public_set_Void_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -154,10 +153,10 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_17;
-            System.IntPtr* PARAMS_17p = default;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_account_handle_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_17p, out exc_17);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_17);
+            System.IntPtr exc;
+            System.IntPtr* args = default;
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_account_handle_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Each read converts the string again, so repeated reads each make a new conversion
             // call.
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
@@ -168,11 +167,11 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_18;
-            System.IntPtr* PARAMS_18p = stackalloc System.IntPtr[1];
-            *PARAMS_18p = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_account_handle_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_18p, out exc_18);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_18);
+            System.IntPtr exc;
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_account_handle_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -186,10 +185,10 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_19;
-            System.IntPtr* PARAMS_19p = default;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_message_id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_19p, out exc_19);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_19);
+            System.IntPtr exc;
+            System.IntPtr* args = default;
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_message_id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
 
@@ -198,11 +197,11 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_20;
-            System.IntPtr* PARAMS_20p = stackalloc System.IntPtr[1];
-            *PARAMS_20p = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_message_id_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_20p, out exc_20);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_20);
+            System.IntPtr exc;
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_message_id_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -217,10 +216,10 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_21;
-            System.IntPtr* PARAMS_21p = default;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_user_uri_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_21p, out exc_21);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_21);
+            System.IntPtr exc;
+            System.IntPtr* args = default;
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_get_user_uri_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
 
@@ -229,11 +228,11 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
         set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr exc_22;
-            System.IntPtr* PARAMS_22p = stackalloc System.IntPtr[1];
-            *PARAMS_22p = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_user_uri_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_22p, out exc_22);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_22);
+            System.IntPtr exc;
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr_set_user_uri_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -241,11 +240,11 @@ public class vx_req_account_delete_message_t : global::Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602392, XrefRangeEnd = 1602397, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe vx_req_account_delete_message_t() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::vx_req_account_delete_message_t>.NativeClassPtr))
     {
-        System.IntPtr exc_24;
+        System.IntPtr exc;
         // A null parameter block is passed because the constructor takes no arguments.
-        System.IntPtr* PARAMS_24p = default;
-        global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)PARAMS_24p, out exc_24);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_24);
+        System.IntPtr* args = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::vx_req_account_delete_message_t.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
