@@ -72,17 +72,17 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]public static unsafe Il2CppSystem.Runtime.InteropServices.HandleRef getCPtr(vx_req_account_edit_message_t obj)
     {
-        System.IntPtr obj2;
+        System.IntPtr exc;
         
-        System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-        *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The raw result is wrapped in a HandleRef. An exception the native method raised comes
-        // back through obj2, not as a thrown exception.
-        var ____result = new Il2CppSystem.Runtime.InteropServices.HandleRef(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_req_account_edit_message_t_0, System.IntPtr.Zero, (void**)ptr, out obj2));
+        // back through exc, not as a thrown exception.
+        var result = new Il2CppSystem.Runtime.InteropServices.HandleRef(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_req_account_edit_message_t_0, System.IntPtr.Zero, (void**)ptr, out exc));
         // This rethrows any native exception as a managed one, so the result is returned only on
         // success.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
-        return ____result;
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result;
     }
 
     /// <summary>
@@ -94,10 +94,10 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         // Throws if this wrapper has no native object, before any pointer is handed to native
         // code.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr obj;
+        System.IntPtr exc;
         System.IntPtr* ptr = null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), vx_req_account_edit_message_t.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), vx_req_account_edit_message_t.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -107,10 +107,10 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602397, XrefRangeEnd = 1602401, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]public virtual unsafe void Dispose()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr obj;
+        System.IntPtr exc;
         System.IntPtr* ptr = null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -120,17 +120,15 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602410, XrefRangeEnd = 1602419, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]public static unsafe implicit operator vx_req_base_t(vx_req_account_edit_message_t t)
     {
-        System.IntPtr obj;
+        System.IntPtr exc;
         
-        System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-        *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(t);
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(t);
         // Static conversion, so there is no instance pointer. The argument t goes in the one-slot
         // array and may be a zero pointer when t is null.
-        System.IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_op_Implicit_Public_Static_vx_req_base_t_vx_req_account_edit_message_t_0, System.IntPtr.Zero, (void**)ptr, out obj);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-        var __obj = obj2;
-        var ____result = __obj == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<vx_req_base_t>(__obj);
-        return ____result;
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_op_Implicit_Public_Static_vx_req_base_t_vx_req_account_edit_message_t_0, System.IntPtr.Zero, (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<vx_req_base_t>(result);
     }
 
     /// <summary>
@@ -142,12 +140,11 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602425, XrefRangeEnd = 1602431, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             System.IntPtr* ptr = null;
-            System.IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_base__Public_get_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-            var __obj = obj2;
-            return __obj == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<vx_req_base_t>(__obj);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_base__Public_get_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<vx_req_base_t>(result);
         }
 
         // A null value is passed as a zero pointer, because value is converted without the
@@ -155,12 +152,12 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602419, XrefRangeEnd = 1602425, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             
-            System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-            *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_base__Public_set_Void_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_base__Public_set_Void_vx_req_base_t_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -173,22 +170,22 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602436, XrefRangeEnd = 1602441, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             System.IntPtr* ptr = null;
-            System.IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_account_handle_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(obj2);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_account_handle_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602431, XrefRangeEnd = 1602436, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             
-            System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-            *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_account_handle_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_account_handle_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -201,22 +198,22 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602446, XrefRangeEnd = 1602451, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             System.IntPtr* ptr = null;
-            System.IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_user_uri_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(obj2);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_user_uri_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602441, XrefRangeEnd = 1602446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             
-            System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-            *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_user_uri_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_user_uri_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -228,22 +225,22 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602456, XrefRangeEnd = 1602461, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             System.IntPtr* ptr = null;
-            System.IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_message_id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(obj2);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_message_id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602451, XrefRangeEnd = 1602456, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             
-            System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-            *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_message_id_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_message_id_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -256,22 +253,22 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602466, XrefRangeEnd = 1602471, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             System.IntPtr* ptr = null;
-            System.IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_new_message_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(obj2);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_new_message_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602461, XrefRangeEnd = 1602466, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             
-            System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-            *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_new_message_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_new_message_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -283,22 +280,22 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602476, XrefRangeEnd = 1602481, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             System.IntPtr* ptr = null;
-            System.IntPtr obj2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_language_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(obj2);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_get_language_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602471, XrefRangeEnd = 1602476, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr obj;
+            System.IntPtr exc;
             
-            System.IntPtr* ptr = stackalloc System.IntPtr[(int) 1];
-            *(System.IntPtr*) ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_language_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr_set_language_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 
@@ -309,12 +306,12 @@ public class vx_req_account_edit_message_t : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1602481, XrefRangeEnd = 1602486, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]public unsafe vx_req_account_edit_message_t()
       : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<vx_req_account_edit_message_t>.NativeClassPtr))
     {
-        System.IntPtr obj;
+        System.IntPtr exc;
         System.IntPtr* ptr = null;
         // A constructor failure is rethrown here. The allocated object is then left without a
         // completed constructor.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(vx_req_account_edit_message_t.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
