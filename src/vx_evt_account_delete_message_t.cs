@@ -118,13 +118,9 @@ public class vx_evt_account_delete_message_t : global::Il2CppSystem.Object {
       // instance.
       var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_base__Public_get_vx_evt_base_t_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)__args, out il2cppException);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-      global::vx_evt_base_t __result1;
-      var __pointer = __result;
       // A zero pointer means there is no base event, and the getter returns null rather than an
       // empty wrapper.
-      if (__result == IntPtr.Zero) __result1 = null;
-      else __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::vx_evt_base_t>(__pointer);
-      return __result1;
+      return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::vx_evt_base_t>(__result);
     }
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1595290, XrefRangeEnd = 1595296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -151,11 +147,9 @@ public class vx_evt_account_delete_message_t : global::Il2CppSystem.Object {
       IntPtr* __args = null;
       var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_account_handle_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)__args, out il2cppException);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-      string __result1;
       // The native string is converted into a new managed string on every read. Two reads
       // therefore give equal strings, but not necessarily the same instance.
-      __result1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
-      return __result1;
+      return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
     }
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1595302, XrefRangeEnd = 1595307, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -182,9 +176,7 @@ public class vx_evt_account_delete_message_t : global::Il2CppSystem.Object {
       IntPtr* __args = null;
       var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_message_id_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)__args, out il2cppException);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-      string __result1;
-      __result1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
-      return __result1;
+      return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
     }
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1595312, XrefRangeEnd = 1595317, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -209,11 +201,9 @@ public class vx_evt_account_delete_message_t : global::Il2CppSystem.Object {
       IntPtr* __args = null;
       var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_delete_time_Public_get_Int64_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)__args, out il2cppException);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-      long __result1;
       // The runtime returns value types boxed, so the result must be unboxed and read as eight
       // bytes. Reading the pointer itself as the number would give the box address.
-      __result1 = *(long*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
-      return __result1;
+      return *(long*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }
   }
   public unsafe string from_user
@@ -227,9 +217,7 @@ public class vx_evt_account_delete_message_t : global::Il2CppSystem.Object {
       IntPtr* __args = null;
       var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_from_user_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)__args, out il2cppException);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-      string __result1;
-      __result1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
-      return __result1;
+      return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
     }
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1595332, XrefRangeEnd = 1595337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
