@@ -16,7 +16,7 @@ public unsafe class vx_evt_session_edit_message_t : Il2CppSystem.Object
             // The field is read at its offset inside the runtime object, with no runtime call, so
             // nothing here can raise a runtime exception. The property has no setter, so this
             // handle cannot be replaced from managed code.
-            IntPtr intPtr = (IntPtr)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCPtr));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCPtr);
             // Boxing turns the value at that address into an object the HandleRef wrapper can
             // hold. What is returned is a fresh wrapper on each read, not a live view of the
             // field.
@@ -30,14 +30,14 @@ public unsafe class vx_evt_session_edit_message_t : Il2CppSystem.Object
         {
             // This reads the field in place through the same offset lookup as swigCPtr. Reads and
             // writes take effect at once, with no call into the runtime.
-            IntPtr intPtr = (IntPtr)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn);
             // The field is treated as a one-byte bool. If its layout changed, this cast would read
             // the wrong bytes.
             return *(bool*)(void*)intPtr;
         }
         set
         {
-            *(bool*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn)) = value;
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn)) = value;
         }
     }
 

@@ -36,7 +36,7 @@ public class vx_req_account_chat_history_get_last_read_t : Il2CppSystem.Object
 			// Adds the field's offset to the object address and boxes the struct found there. The
 			// returned HandleRef wraps a boxed copy, so changing it does not write back to the
 			// field.
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCPtr));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCPtr));
 			return new Il2CppSystem.Runtime.InteropServices.HandleRef(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.InteropServices.HandleRef>.NativeClassPtr, value));
 		}
 	}
@@ -45,7 +45,7 @@ public class vx_req_account_chat_history_get_last_read_t : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn));
 			// The native bool is stored in one byte, and any nonzero value reads as true.
 			return *(byte*)(void*)value != 0;
 		}
@@ -53,7 +53,7 @@ public class vx_req_account_chat_history_get_last_read_t : Il2CppSystem.Object
 		// changes.
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swigCMemOwn)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -91,7 +91,7 @@ public class vx_req_account_chat_history_get_last_read_t : Il2CppSystem.Object
 		// il2cpp_runtime_invoke takes an array of argument pointers. A reference-type argument
 		// goes in as its object pointer, so a one-slot stack array is enough.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(obj);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// A static method is invoked with a zero instance pointer.
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_vx_req_account_chat_history_get_last_read_t_0, IntPtr.Zero, (void**)ptr, out var exc);
 		// A native exception is rethrown as a managed exception before the result is used.
@@ -127,13 +127,12 @@ public class vx_req_account_chat_history_get_last_read_t : Il2CppSystem.Object
 	public unsafe static implicit operator vx_req_base_t(vx_req_account_chat_history_get_last_read_t t)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(t);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_vx_req_base_t_vx_req_account_chat_history_get_last_read_t_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null. Otherwise the pool returns the wrapper already held for that
 		// pointer or makes one.
-		return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<vx_req_base_t>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<vx_req_base_t>(intPtr);
 	}
 
 	public unsafe vx_req_base_t base_
@@ -145,8 +144,7 @@ public class vx_req_account_chat_history_get_last_read_t : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_base__Public_get_vx_req_base_t_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<vx_req_base_t>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<vx_req_base_t>(intPtr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1601777, XrefRangeEnd = 1601783, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -154,7 +152,7 @@ public class vx_req_account_chat_history_get_last_read_t : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_base__Public_set_Void_vx_req_base_t_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -116,7 +116,6 @@ public class vx_resp_account_delete_message_t : Il2CppSystem.Object
             IntPtr ex;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(vx_resp_account_delete_message_t.NativeMethodInfoPtr_get_base__Public_get_vx_resp_base_t_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr intPtr2 = intPtr;
             vx_resp_base_t result;
             // A zero pointer from the native getter maps to null instead of being handed to the
             // object pool, which would otherwise wrap an invalid address.
@@ -128,7 +127,7 @@ public class vx_resp_account_delete_message_t : Il2CppSystem.Object
             {
                 // The pool returns a managed wrapper for the native object, so later reads of
                 // base_ see the same native data rather than a copy made here.
-                result = Il2CppObjectPool.Get<vx_resp_base_t>(intPtr2);
+                result = Il2CppObjectPool.Get<vx_resp_base_t>(intPtr);
             }
 
             return result;
