@@ -154,27 +154,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
     }
 }
 
-namespace Il2CppInterop.Runtime.InteropTypes.Arrays
-{
-    /// <summary>Only fills the namespace that the proxies import; no proxy here uses arrays.</summary>
-    public abstract class Il2CppArrayBase<T> : Il2CppObjectBase
-    {
-        protected Il2CppArrayBase(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-    }
-}
-
-namespace Il2CppInterop.Runtime.Attributes
-{
-    /// <summary>Only fills the namespace that the proxies import.</summary>
-    [AttributeUsage(AttributeTargets.All)]
-    public sealed class HideFromIl2CppAttribute : Attribute
-    {
-    }
-}
-
 namespace Il2CppInterop.Common.Attributes
 {
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]

@@ -1,5 +1,5 @@
-// Stand-ins for the proxies of the host's mscorlib (Il2CppSystem) and engine (UnityEngine), which
-// come with the game and can't be had here: only what the proxies in src/ take from them.
+// Stand-ins for the proxies of the host's mscorlib (Il2CppSystem), which come with the game and
+// can't be had here: only what the proxies in src/ take from them.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -34,17 +34,5 @@ namespace Il2CppSystem.Runtime.InteropServices
         }
 
         public IntPtr Handle => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__handle));
-    }
-}
-
-namespace UnityEngine
-{
-    /// <summary>Only imported by src/; no proxy here derives from it.</summary>
-    public class Object : Il2CppSystem.Object
-    {
-        public Object(IntPtr pointer)
-            : base(pointer)
-        {
-        }
     }
 }
